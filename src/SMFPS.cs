@@ -23,6 +23,6 @@ public class SMFPS : MonoBehaviour {
 	}
 	public virtual void OnGUI () {
 		GUI.color = color;
-		GUI.Label(new Rect(100, 0, 200, 20),fps + "fps");
+		GUI.Label(new Rect(x, y, 200, 20),fps + "fps");
 	}
 }

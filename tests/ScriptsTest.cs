@@ -21,13 +21,13 @@ public class ScriptsTest {
 	[TestMethod]
 	public void SMFPSShowsFramesOfLastSecond () {
 		Time.deltaTime = 0.25f;
-		var fps = new SMFPS ();
+		var fps = new SMFPS { x = 7, y = 9 };
 		foreach (var esperado in new[] { "0fps", "0fps", "0fps", "4fps" }) {
 			var salida = new StringWriter ();
 			Console.SetOut (salida);
 			fps.Update ();
 			fps.OnGUI ();
-			Assert.AreEqual (esperado, salida.ToString ().Split (' ')[0]);
+			Assert.StartsWith (esperado + " Rect { x = 7, y = 9,", salida.ToString ());
 		}
 	}
 }
